@@ -1,0 +1,20 @@
+using System;
+namespace pelraTo.AP.Reports.MainReports
+{
+    /// <summary>
+    /// Business-layer contract for payment reports.
+    /// </summary>
+    public interface IBLPayment : IBLOperations
+    {
+        IEnvelope formattwo(string SearchExp, object[] ObjList);
+        /// <summary>
+        /// The report range is given by from and to dates plus a from and to supplier.
+        /// </summary>
+        IEnvelope GetQueryForRpt(string stsp_amt, string company, string stsptype, DateTime fromdate, DateTime todate, string fromSupp, string Tosupp);
+        /// <summary>
+        /// formatone takes a closing date in addition to the filter.
+        /// </summary>
+        IEnvelope formatone(string SearchExp, object[] ObjList, DateTime Todate);
+        IEnvelope GetQuery(string SearchExpression, object[] objList);
+    }
+}

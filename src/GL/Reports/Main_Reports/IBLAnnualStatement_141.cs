@@ -1,0 +1,11 @@
+using System;
+namespace pelraTo.GL.Reports.Main_Reports
+{
+    /// <summary>
+    /// Business-layer annual statement report, filtered by expression.
+    /// </summary>
+    public interface IBLAnnualStatement_141 : IBLOperations
+    {
+        IEnvelope GetAnnualStatement_141(String SearchExp, Object[] ledObjList);
+    }
+}

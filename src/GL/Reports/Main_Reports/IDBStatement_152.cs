@@ -1,0 +1,13 @@
+using syveVia_DAL.Model;
+
+using brileVik;
+namespace pelraTo.GL.Reports.Main_Reports
+{
+    /// <summary>
+    /// Data-layer contract behind IBLStatement_152, with a ledger filter and a withholding filter.
+    /// </summary>
+    public interface IDBStatement_152 : ICRUDOperations
+    {
+        IEnvelope GetStatement_152(string SearchExp, object[] ledObjList, string WHTExp, object[] WHTObjList, bool chkbxIncldZero);
+    }
+}

@@ -1,0 +1,10 @@
+namespace pelraTo.GL
+{
+    /// <summary>
+    /// Data-layer counterpart of RptIBLBankAccounts.
+    /// </summary>
+    public interface RptIDBBankAccounts : ICRUDOperations
+    {
+        IEnvelope rptGetAll();
+    }
+}

@@ -1,0 +1,10 @@
+namespace pelraTo.GL
+{
+    /// <summary>
+    /// Data-layer counterpart of RptIBLWHTax.
+    /// </summary>
+    public interface RptIDBWHTax : ICRUDOperations
+    {
+        IEnvelope rptGetAll();
+    }
+}

@@ -1,0 +1,20 @@
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.ComponentModel.DataAnnotations;
+
+
+namespace pelraTo.Schema_Classes
+{
+    /// <summary>
+    /// Maps a medical group to a payment code. Both strings may be null.
+    /// </summary>
+    public class MEDICAL_ALLOWANCESETUP
+    {
+        public string MG_SGROUP { get; set; }
+        public string MA_SPAYMENT { get; set; }
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+
+namespace pelraTo.Schema_Classes
+{
+    public class SI_ACTUAL_GLCOST
+
+    {
+
+        /// <summary>
+        /// Actual GL cost row keyed by company, branch, site, year, period and sequence.
+        /// </summary>
+        public string AGC_COCODE { get; set; }
+        public string AGC_BRCODE { get; set; }
+        public string AGC_SITECODE { get; set; }
+        public string AGC_YEAR { get; set; }
+        /// <summary>
+        /// Period is float and year is string, so matching them to other tables needs conversion.
+        /// </summary>
+        public float AGC_PERIOD { get; set; }
+        public string AGC_SEQNO { get; set; }
+        public string AGC_EXPCODE { get; set; }
+        public string AGC_GLCODE { get; set; }
+        public decimal AGC_AMOUNT { get; set; }
+        public decimal AGC_RATE { get; set; }
+        public decimal AGC_ACTUAL_UNIT { get; set; }
+        public string AGC_CREATEDBY { get; set; }
+        /// <summary>
+        /// The created-when field is a string and modified-by is a DateTime, unlike every other
+        /// record here; read them as typed.
+        /// </summary>
+        public string AGC_CREATEDWHEN { get; set; }
+        public DateTime AGC_MODIFIEDBY { get; set; }
+        public DateTime AGC_MODIFIEDWHEN { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+namespace pelraTo.Schema_Classes
+{
+    using System.Web;
+    using System.Data.SqlClient;
+    using pelraTo.Custom_Classes;
+    /// <summary>
+    /// Assigns a location to a user.
+    /// </summary>
+    public class SI_USERLOCATION
+    {
+        public string USR_ID { get; set; }
+        public string LOC_CODE { get; set; }
+        public string DTR_TAG { get; set; }
+        public decimal DTR_PACKETNO { get; set; }
+
+    }
+}

@@ -1,0 +1,17 @@
+namespace pelraTo.Schema_Classes
+{
+    using System.Web;
+    using System.Data.SqlClient;
+    using pelraTo.Custom_Classes;
+    /// <summary>
+    /// Assigns an item specification type to a user.
+    /// </summary>
+    public class SI_USRITEMSPEC_TYPE
+    {
+        public string USR_ID { get; set; }
+        public string ITMSPEC_TYPE { get; set; }
+        public string DTR_TAG { get; set; }
+        public decimal DTR_PACKETNO { get; set; }
+                
+    }
+}
