@@ -244,10 +244,32 @@ namespace pelraTo
             }
         }
 
+        private static string popup_COA_CODE_;
+        /// <summary>
+        /// Kept in the user's session within a request, so two users' popups do not overwrite
+        /// each other; with no session it is kept for the whole application.
+        /// </summary>
         public static string popup_COA_CODE
         {
-            get;
-            set;
+            get
+            {
+                return Session == null ? popup_COA_CODE_ : Session["popup_COA_CODE"] as string;
+            }
+            set
+            {
+                if (Session == null)
+                    popup_COA_CODE_ = value;
+                else
+                    Session["popup_COA_CODE"] = value;
+            }
+        }
+
+        private static System.Web.SessionState.HttpSessionState Session
+        {
+            get
+            {
+                return HttpContext.Current == null ? null : HttpContext.Current.Session;
+            }
         }
 
         public static string popup_COA_Title

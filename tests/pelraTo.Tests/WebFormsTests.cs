@@ -1,4 +1,7 @@
 using System.Drawing;
+using System.IO;
+using System.Web;
+using System.Web.SessionState;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Telerik.Web.UI;
@@ -111,6 +114,36 @@ namespace pelraTo.Tests
             Utilities.SetCOACode(new RadMaskedTextBox(), text);
 
             Assert.Equal("01-02-003", text.Text);
+        }
+
+        [Fact]
+        public void SetCOACodeTakesTheCodeOfItsOwnSession()
+        {
+            HttpContext first = NewRequest("first"), second = NewRequest("second");
+            var text = new RadTextBox();
+            try
+            {
+                HttpContext.Current = first;
+                Utilities.popup_COA_CODE = "01-02-003";
+                HttpContext.Current = second;
+                Utilities.popup_COA_CODE = "04-05-006";
+                HttpContext.Current = first;
+                Utilities.SetCOACode(new RadMaskedTextBox(), text);
+            }
+            finally
+            {
+                HttpContext.Current = null;
+            }
+
+            Assert.Equal("01-02-003", text.Text);
+        }
+
+        private static HttpContext NewRequest(string sessionId)
+        {
+            var context = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(new StringWriter()));
+            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer(sessionId, new SessionStateItemCollection(),
+                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+            return context;
         }
     }
 }
