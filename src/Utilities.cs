@@ -272,10 +272,20 @@ namespace pelraTo
             }
         }
 
+        private static string popup_COA_Title_;
         public static string popup_COA_Title
         {
-            get;
-            set;
+            get
+            {
+                return Session == null ? popup_COA_Title_ : Session["popup_COA_Title"] as string;
+            }
+            set
+            {
+                if (Session == null)
+                    popup_COA_Title_ = value;
+                else
+                    Session["popup_COA_Title"] = value;
+            }
         }
         //Functions
         public static void ClearFields(RadMaskedTextBox[] RMTex, RadTextBox[] Text, HtmlTextArea[] Stxt, RadComboBox[] RCBX, Label[] LBL, RadioButton[] RDO, CheckBox[] Chk)
