@@ -124,7 +124,6 @@ namespace pelraTo
             {
                 string mask = "-";
                 string returnvalue = "";
-                string v1 = code;
 
                 int codelength = code.Length;
                 // A code whose length equals Group is returned unchanged without masking.
@@ -159,7 +158,7 @@ namespace pelraTo
                 return returnvalue;
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // Any failure, such as levelWidth being too short for Group, returns the input
                 // code unmasked.
@@ -188,10 +187,7 @@ namespace pelraTo
         /// </summary>
         public static int GetLevel(string Code)
         {
-            string cmn_COA = "";
-            cmn_COA = Code.Replace("_", "");
-            int hyphen_count = 0;
-            hyphen_count = Code.Count(f => f == '-');
+            int hyphen_count = Code.Count(f => f == '-');
             return hyphen_count + 1;
         }
         
