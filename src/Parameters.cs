@@ -4,7 +4,8 @@ namespace pelraTo
 {
     /// <summary>
     /// Holds setup values as static members, so there is one copy per application domain. In an
-    /// ASP.NET application every request and every signed-in user reads and writes the same values.
+    /// ASP.NET application every request and every signed-in user reads and writes the same values,
+    /// apart from the current company and site codes, which are kept in the user's session.
     /// Nothing here loads, checks or locks them. Until something assigns them, strings are null,
     /// decimals are 0 and DateTime fields are DateTime.MinValue. When the application domain
     /// restarts, every member goes back to those defaults. Callers that can run before the values
@@ -14,7 +15,7 @@ namespace pelraTo
     {
         /// <summary>
         /// The public fields and the properties below share the same storage. Writing `_PAR_X` or
-        /// `PAR_X` changes the value for every reader, so the two names can be used
+        /// `PAR_X` changes the same value, so the two names can be used
         /// interchangeably.
         /// </summary>
         public static string _PAR_CO_NAME;
@@ -167,7 +168,7 @@ namespace pelraTo
         public static string _PAR_PARTYNAME;
         /// <summary>
         /// Both `_PAR_SITECODE` here and `_PAR_SITE_CODE` at the end hold a site code, and they are
-        /// separate fields. Assigning one does not change the other.
+        /// separate members. Assigning one does not change the other.
         /// </summary>
         public static string _PAR_SITECODE;
         public static string _PAR_ISDATATRANS;
@@ -407,15 +408,44 @@ namespace pelraTo
         public static decimal _PAR_CC_LVL19SIZE;
         public static decimal _PAR_CC_LVL20SIZE;
         /// <summary>
-        /// These hold the current company code and site code. Being static, they apply to the whole
-        /// application domain rather than to a single session. Setting them during one request
-        /// changes what every other request reads afterwards.
+        /// These hold the current company code and site code. Within a request that has a session
+        /// they are kept in that session, so each signed-in user reads the codes set for that user.
+        /// Where there is no session they are kept once for the whole application domain.
         /// </summary>
-        public static string _PAR_CO_CODE;
-        public static string _PAR_SITE_CODE;
+        private static string _PAR_CO_CODE_;
+        public static string _PAR_CO_CODE
+        {
+            get
+            {
+                return Utilities.Session == null ? _PAR_CO_CODE_ : Utilities.Session["_PAR_CO_CODE"] as string;
+            }
+            set
+            {
+                if (Utilities.Session == null)
+                    _PAR_CO_CODE_ = value;
+                else
+                    Utilities.Session["_PAR_CO_CODE"] = value;
+            }
+        }
+
+        private static string _PAR_SITE_CODE_;
+        public static string _PAR_SITE_CODE
+        {
+            get
+            {
+                return Utilities.Session == null ? _PAR_SITE_CODE_ : Utilities.Session["_PAR_SITE_CODE"] as string;
+            }
+            set
+            {
+                if (Utilities.Session == null)
+                    _PAR_SITE_CODE_ = value;
+                else
+                    Utilities.Session["_PAR_SITE_CODE"] = value;
+            }
+        }
 
         /// <summary>
-        /// Each property is a plain pass-through to the public field of the same name with a
+        /// Each property is a plain pass-through to the public member of the same name with a
         /// leading underscore. The properties add no checks, defaults or change notification, so
         /// assigning null or 0 stores it as given.
         /// </summary>

@@ -260,7 +260,7 @@ namespace pelraTo
             }
         }
 
-        private static System.Web.SessionState.HttpSessionState Session
+        internal static System.Web.SessionState.HttpSessionState Session
         {
             get
             {

@@ -138,6 +138,32 @@ namespace pelraTo.Tests
             Assert.Equal("01-02-003", text.Text);
         }
 
+        [Fact]
+        public void EachSessionKeepsItsOwnCompanyAndSiteCode()
+        {
+            HttpContext first = NewRequest("first"), second = NewRequest("second");
+            string company, site;
+            try
+            {
+                HttpContext.Current = first;
+                Parameters.PAR_CO_CODE = "01";
+                Parameters.PAR_SITE_CODE = "A1";
+                HttpContext.Current = second;
+                Parameters.PAR_CO_CODE = "02";
+                Parameters.PAR_SITE_CODE = "B2";
+                HttpContext.Current = first;
+                company = Parameters.PAR_CO_CODE;
+                site = Parameters.PAR_SITE_CODE;
+            }
+            finally
+            {
+                HttpContext.Current = null;
+            }
+
+            Assert.Equal("01", company);
+            Assert.Equal("A1", site);
+        }
+
         private static HttpContext NewRequest(string sessionId)
         {
             var context = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(new StringWriter()));
