@@ -25,11 +25,11 @@ namespace pelraTo.Schema_Classes
         public decimal AGC_ACTUAL_UNIT { get; set; }
         public string AGC_CREATEDBY { get; set; }
         /// <summary>
-        /// The created-when field is a string and modified-by is a DateTime, unlike every other
-        /// record here; read them as typed.
+        /// The created-when field is a DateTime and modified-by is a string that holds a user id,
+        /// as in every other record here.
         /// </summary>
-        public string AGC_CREATEDWHEN { get; set; }
-        public DateTime AGC_MODIFIEDBY { get; set; }
+        public DateTime AGC_CREATEDWHEN { get; set; }
+        public string AGC_MODIFIEDBY { get; set; }
         public DateTime AGC_MODIFIEDWHEN { get; set; }
     }
 }

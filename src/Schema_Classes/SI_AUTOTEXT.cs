@@ -18,11 +18,11 @@ namespace pelraTo.Schema_Classes
         public string ATT_SHORTCUTKEY { get; set; }
         public string ATT_CREATEDBY { get; set; }
         /// <summary>
-        /// Created-when is a string while modified-by is a DateTime; mapping must follow these
-        /// declared types, not the names.
+        /// Created-when is a DateTime while modified-by is a string that holds a user id, as their
+        /// names say.
         /// </summary>
-        public string ATT_CREATEDWHEN { get; set; }
-        public DateTime ATT_MODIFIEDBY { get; set; }
+        public DateTime ATT_CREATEDWHEN { get; set; }
+        public string ATT_MODIFIEDBY { get; set; }
         public DateTime ATT_MODIFIEDWHEN { get; set; }
         public SI_AUTOTEXT()
         {

@@ -17,11 +17,11 @@ namespace pelraTo.Schema_Classes
         public string CCDEF_TYPE { get; set; }
         public string CCDEF_CREATEDBY { get; set; }
         /// <summary>
-        /// CCDEF_CREATEDWHEN is a string and CCDEF_MODIFIEDBY a DateTime, the reverse of the
-        /// pattern in sibling rows; mapping by type will mismatch.
+        /// CCDEF_CREATEDWHEN is a DateTime and CCDEF_MODIFIEDBY a string that holds a user id, the
+        /// same pattern as in sibling rows.
         /// </summary>
-        public string CCDEF_CREATEDWHEN { get; set; }
-        public DateTime CCDEF_MODIFIEDBY { get; set; }
+        public DateTime CCDEF_CREATEDWHEN { get; set; }
+        public string CCDEF_MODIFIEDBY { get; set; }
         public DateTime CCDEF_MODIFIEDWHEN { get; set; }
         public string DTR_TAG { get; set; }
         public decimal DTR_PACKETNO { get; set; }

@@ -36,8 +36,8 @@ namespace pelraTo.Schema_Classes
         /// The created and modified members keep the types declared here. Match them to the column
         /// types when mapping.
         /// </summary>
-        public string SUPBT_CREATEDWHEN { get; set; }
-        public DateTime SUPBT_MODIFIEDBY { get; set; }
+        public DateTime SUPBT_CREATEDWHEN { get; set; }
+        public string SUPBT_MODIFIEDBY { get; set; }
         public DateTime SUPBT_MODIFIEDWHEN { get; set; }
                 
     }

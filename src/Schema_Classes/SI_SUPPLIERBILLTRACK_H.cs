@@ -32,8 +32,8 @@ namespace pelraTo.Schema_Classes
         /// <summary>
         /// These members keep the same types as in SI_SUPPLIERBILLTRACK. Change them together.
         /// </summary>
-        public string SUPBT_CREATEDWHEN { get; set; }
-        public DateTime SUPBT_MODIFIEDBY { get; set; }
+        public DateTime SUPBT_CREATEDWHEN { get; set; }
+        public string SUPBT_MODIFIEDBY { get; set; }
         public DateTime SUPBT_MODIFIEDWHEN { get; set; }
                 
     }

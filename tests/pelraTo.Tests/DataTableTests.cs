@@ -42,6 +42,15 @@ namespace pelraTo.Tests
         }
 
         [Fact]
+        public void DefinitionTableHoldsModifyingUserAndCreationTime()
+        {
+            DataTable table = Utilities.LinqToDataTable(new List<SI_CC_DEFINATION> { new SI_CC_DEFINATION() }, "CC_DEFINATION");
+
+            Assert.Equal(typeof(string), table.Columns["CCDEF_MODIFIEDBY"].DataType);
+            Assert.Equal(typeof(DateTime), table.Columns["CCDEF_CREATEDWHEN"].DataType);
+        }
+
+        [Fact]
         public void NullListGivesEmptyTableWithItsName()
         {
             DataTable table = Utilities.LinqToDataTable<PKG_DOCSETUP_DTL>(null, "DOCSETUP");
